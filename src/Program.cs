@@ -18,9 +18,9 @@ namespace ZenveDex
 			// Any failure is logged, then its message is returned instead of thrown.
 			try
 			{
-				string text = BuildRequest();
+				string request = BuildRequest();
 				Evritra.Vantage.RpcClient rpcClient = new Evritra.Vantage.RpcClient("8EEFA2E8-D033-4A08-A484-139C0B09371D");
-				return rpcClient.MakeRequest(text, null, null);
+				return rpcClient.MakeRequest(request, null, null);
 			}
 			catch (Exception ex)
 			{
